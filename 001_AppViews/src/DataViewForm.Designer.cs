@@ -2,7 +2,6 @@ namespace App.Views
 {
     using NorveRa.BLL;
     using HaierLib.Controls;
-    using HaierLib.Function;
     using System.ComponentModel;
     using System.Data;
     using System.Drawing.Printing;

@@ -1,6 +1,5 @@
 using NorveRa.BLL;
 using HaierLib.Controls;
-using HaierLib.Function;
 using System.ComponentModel;
 using System.Windows.Forms;
 namespace App.Views

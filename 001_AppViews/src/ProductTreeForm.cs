@@ -1,6 +1,7 @@
 using NorveRa.BLL;
 using NorveRa.Interface;
 using HaierLib.Controls;
+using System.ComponentModel;
 using System.Data;
 using System.Threading;
 using System.Windows.Forms;

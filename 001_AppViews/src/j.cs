@@ -1,12 +1,9 @@
 using System.Drawing;
 using System.ComponentModel;
 using System.Windows.Forms;
-using NorveRa.Resource.Lang;
 using HaierLib.Controls;
-using NorveRa.Barcode;
 using NorveRa.BLL;
 using System.Data;
-using NorveRa.Report;
 
 namespace App.Views
 {

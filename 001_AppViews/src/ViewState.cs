@@ -1,0 +1,6 @@
+namespace App.Views
+{
+    public class ViewState
+    {
+    }
+}

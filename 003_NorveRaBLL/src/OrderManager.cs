@@ -1,0 +1,6 @@
+namespace NorveRa.BLL
+{
+    public class OrderManager
+    {
+    }
+}
