@@ -27,5 +27,15 @@ namespace App.Tests
                 form.Close();
             }
         }
+
+        [Fact]
+        public void SettingsDefaultIsOneSharedInstance()
+        {
+            var settings = typeof(ShellForm).Assembly.GetType("App.Screens.Properties.UserSettings").GetProperty("Default");
+            var first = settings.GetValue(null);
+
+            Assert.NotNull(first);
+            Assert.Same(first, settings.GetValue(null));
+        }
     }
 }

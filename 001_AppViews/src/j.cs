@@ -732,7 +732,7 @@ namespace App.Screens.Properties
 	[System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.VisualStudio.Editors.SettingsDesigner.SettingsSingleFileGenerator", "8.0.0.0")]
 	internal sealed class UserSettings : System.Configuration.ApplicationSettingsBase
 	{
-        internal static UserSettings Instance;
+        internal static UserSettings Instance = ((UserSettings)(System.Configuration.ApplicationSettingsBase.Synchronized(new UserSettings())));
 		
         public static UserSettings Default
 		{
