@@ -99,11 +99,11 @@ namespace App.Views
         /// Links to business objects and other screens used by this monitor; each is null until
         /// something assigns it.
         /// </summary>
-        internal ProductBusiness PrintServiceField;
-        internal GridForm2 ItemRepositoryField;
-        internal ProductTreeForm ProductSession;
-        internal ChoiceForm OrderRepositoryField;
-        internal SyncForm ItemSession;
+        internal ProductBusiness ProductBusinessField;
+        internal GridForm2 GridForm2Field;
+        internal ProductTreeForm ProductTreeFormField;
+        internal ChoiceForm ChoiceFormField;
+        internal SyncForm SyncFormField;
 
         /// <summary>
         /// Thread for the monitoring work. It must not touch controls directly, because they belong

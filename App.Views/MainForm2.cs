@@ -17,12 +17,8 @@ namespace App.Views
         /// form.
         /// </summary>
         internal System.Timers.Timer RefreshTimer;
-        /// <summary>
-        /// The field names do not match their types: this one holds a ListMonitorForm and the next
-        /// holds a MainWorkForm.
-        /// </summary>
-        internal ListMonitorForm FilterState;
-        internal MainWorkForm SortState;
+        internal ListMonitorForm ListMonitor;
+        internal MainWorkForm MainWork;
         internal ViewState ViewState;
         /// <summary>
         /// Holds one RecordListForm2 instance for the main window.

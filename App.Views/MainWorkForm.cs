@@ -155,9 +155,9 @@ namespace App.Views
         /// References to other screens kept by this form; each field is null until something
         /// assigns it.
         /// </summary>
-        internal ItemListForm2 WorkerStateField;
-        internal ProductTreeForm ProductSession;
-        internal SyncForm ItemSession;
+        internal ItemListForm2 ItemListForm2Field;
+        internal ProductTreeForm ProductTreeFormField;
+        internal SyncForm SyncFormField;
         /// <summary>
         /// Starts as an empty string rather than null, so it can be compared or concatenated before
         /// a user is set.

@@ -11,8 +11,8 @@ namespace App.Views
         /// <summary>
         /// The two screens it can host; each is null until created.
         /// </summary>
-        internal SearchResultForm MenuFormField;
-        internal OptionsForm3 OptionsFormField;
+        internal SearchResultForm SearchResultFormField;
+        internal OptionsForm3 OptionsForm3Field;
         internal IContainer Components;
         internal ToolStripButton HomeButton;
         internal ToolStrip HostToolStrip;

@@ -9,7 +9,7 @@ namespace App.Views
 
     public class RecordListForm2 : Form
     {
-        internal ProductTreeForm Loader;
+        internal ProductTreeForm ProductTree;
         internal Thread LoadThread;
         internal string CurrentKeyword;
         internal bool IsBusy;

@@ -26,11 +26,11 @@ namespace App.Views
         /// </summary>
         internal ContentPanelForm ContentPanelFormField;
         internal MainForm NavigationHostField;
-        internal ItemListForm3 ItemListFormField;
-        internal SearchDialog ProductFormField;
-        internal ConfigForm StatusReporterField;
-        internal GridForm ConfigReaderField;
-        internal RecordListForm ExportWriterField;
-        internal ItemListForm LogWriterField;        
+        internal ItemListForm3 ItemListForm3Field;
+        internal SearchDialog SearchDialogField;
+        internal ConfigForm ConfigFormField;
+        internal GridForm GridFormField;
+        internal RecordListForm RecordListFormField;
+        internal ItemListForm ItemListFormField;        
     }
 }
